@@ -3,7 +3,7 @@ using System;
 
 namespace Kills_Add_Time_2
 {
-    [BepInPlugin("Dalteno.KillsAddTime2", "Kills Add Time", "2.0")]
+    [BepInPlugin(MOD_ID, "Kills Add Time", "2.0")]
     public class Plugin : BaseUnityPlugin
     {
         private const string MOD_ID = "Dalteno.KillsAddTime2";
